@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using EmailForensicsWizard.Models;
+using EmailForensicsWizard.ViewModels;
+using EmailForensicsWizard.Interops;
+using EmailForensicsWizard.Utils;
+
+
+namespace EmailForensicsWizard.Views.Modules
+{
+    public partial class TaskToDoContentView : UserControl
+    {
+        public TaskToDoContentView()
+        {
+            // Set before InitializeComponent so bindings built there resolve against the view
+            // model at once.
+            DataContext = AppViewModel.Instance;
+            InitializeComponent();
+        }
+        
+    }
+
+    
+}

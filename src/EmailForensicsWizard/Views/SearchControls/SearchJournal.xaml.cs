@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using EmailForensicsWizard.Models;
+using EmailForensicsWizard.ViewModels;
+using EmailForensicsWizard.Utils;
+using System.Windows.Controls.Primitives;
+using System.Windows.Media.Effects;
+using System.Windows.Threading;
+
+namespace EmailForensicsWizard.Views.SearchControls
+{
+    public partial class SearchJournal : UserControl
+    {
+        public SearchJournal()
+        {
+            // The control is its own DataContext, so bindings resolve against its own properties.
+            base.DataContext = this;
+        }
+
+
+    }
+}

@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using EmailForensicsWizard.Models;
+using EmailForensicsWizard.ViewModels;
+using EmailForensicsWizard.Utils;
+using System.Windows.Controls.Primitives;
+using System.Windows.Media.Effects;
+using System.Windows.Threading;
+
+namespace EmailForensicsWizard.Views.SearchControls
+{
+    public partial class SearchTask : UserControl
+    {
+        public SearchTask()
+        {
+            // The control is its own DataContext, so bindings resolve against its own properties.
+            base.DataContext = this;
+        }
+    }
+}
