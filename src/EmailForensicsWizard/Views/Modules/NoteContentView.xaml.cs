@@ -3,8 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using EmailForensicsWizard.Models;
 using EmailForensicsWizard.ViewModels;
-using EmailForensicsWizard.Interops;
-using EmailForensicsWizard.Utils;
 
 
 namespace EmailForensicsWizard.Views.Modules

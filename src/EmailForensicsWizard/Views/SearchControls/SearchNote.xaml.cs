@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using EmailForensicsWizard.Models;
 using EmailForensicsWizard.ViewModels;
-using EmailForensicsWizard.Utils;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Effects;
 using System.Windows.Threading;

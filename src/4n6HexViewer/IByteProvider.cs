@@ -1,0 +1,6 @@
+namespace _4n6HexViewer
+{
+    public interface IByteProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EmailForensicsWizard.Models
+{
+    public class EditionInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace OutlookReader.Models
+{
+    public class BaseModel
+    {
+    }
+}

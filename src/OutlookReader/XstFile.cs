@@ -1,0 +1,6 @@
+namespace OutlookReader
+{
+    public class XstFile
+    {
+    }
+}
