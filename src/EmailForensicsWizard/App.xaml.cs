@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace EmailForensicsWizard
+{
+    public partial class App : Application
+    {
+    }
+}
