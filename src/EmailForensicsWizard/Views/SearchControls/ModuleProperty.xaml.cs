@@ -10,6 +10,7 @@ namespace EmailForensicsWizard.Views.SearchControls
         {
             // Bindings in this control resolve against its own members.
             base.DataContext = this;
+            InitializeComponent();
         }
     }
 }

@@ -14,6 +14,7 @@ namespace EmailForensicsWizard.Views.SearchControls
         {
             // The control is its own DataContext, so bindings resolve against its own properties.
             base.DataContext = this;
+            InitializeComponent();
         }
     }
 }
