@@ -36,7 +36,7 @@ namespace App.Holders
 		internal static IByteProvider ByteProvider;
 	}
 
-	internal sealed class TreeNodeHolder2
+	internal sealed class TreeNodeHolder
 	{
 		internal static TreeNode Node;
 	}

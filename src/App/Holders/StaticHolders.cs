@@ -38,7 +38,7 @@ namespace App.Holders
         internal static System.Reflection.PropertyInfo PropertyInfo;
     }
 
-    internal sealed class ContextMenuHolder2
+    internal sealed class ContextMenuHolder
     {
         internal static System.Windows.Controls.ContextMenu ContextMenu;
     }
