@@ -9,7 +9,7 @@ namespace EmailForensicsWizard.Views.SearchControls
         public ModuleProperty()
         {
             // Bindings in this control resolve against its own members.
-            base.DataContext = this;
+            DataContext = this;
             InitializeComponent();
         }
     }

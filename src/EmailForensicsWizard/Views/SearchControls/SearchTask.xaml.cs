@@ -13,7 +13,7 @@ namespace EmailForensicsWizard.Views.SearchControls
         public SearchTask()
         {
             // The control is its own DataContext, so bindings resolve against its own properties.
-            base.DataContext = this;
+            DataContext = this;
             InitializeComponent();
         }
     }
